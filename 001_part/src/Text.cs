@@ -26,8 +26,7 @@ public class Text : MonoBehaviour
 		// Size grows with window width, e.g. 1000 px wide gives 3 + 14 = 17.
 		style.fontSize = 3 + (int)(Screen.width * .014f);
 		style.font = font;
-		// TextArea returns the possibly edited text, so assigning it back keeps typed changes; max
-		// length equals 80% of screen width.
-		text = GUI.TextArea(new Rect(Screen.width * .1f, Screen.height * .1f, Screen.width * .8f, Screen.height * .7f), text, (int)(Screen.width * .8), style);
+		// TextArea returns the possibly edited text, so assigning it back keeps typed changes.
+		text = GUI.TextArea(new Rect(Screen.width * .1f, Screen.height * .1f, Screen.width * .8f, Screen.height * .7f), text, int.MaxValue, style);
 	}
 }
