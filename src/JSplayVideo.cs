@@ -8,7 +8,7 @@ public class JSplayVideo : MonoBehaviour
 	{
 		// The texture is invoked by name at runtime, so it must expose a Play method or this call
 		// fails.
-		UnityRuntimeServices.Invoke(/* was: this.renderer.material.mainTexture.Play */ ((object)this.renderer.material.mainTexture), "Play", new object[]{  }, typeof(MonoBehaviour));
+		UnityRuntimeServices.Invoke(this.renderer.material.mainTexture, "Play", new object[] { }, typeof(MonoBehaviour));
 
 		// Five seconds later loads scene index 1.
 		Invoke("NextScene", 5);
