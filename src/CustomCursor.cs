@@ -22,7 +22,7 @@ public class CustomCursor : MonoBehaviour
 	{
 		// Mouse y counts up from the bottom while GUI y counts down, hence the flip; half-size
 		// offsets centre the image, e.g. 32 gives 16.
-		GUI.DrawTexture(new Rect((Input.mousePosition.x - (cursorSizeX / 2)), ((Screen.height - Input.mousePosition.y) - (cursorSizeY / 2)), cursorSizeX, cursorSizeY), myCursor);
+		GUI.DrawTexture(new Rect(Input.mousePosition.x - cursorSizeX / 2, Screen.height - Input.mousePosition.y - cursorSizeY / 2, cursorSizeX, cursorSizeY), myCursor);
 	}
 
 	public virtual void Main()
