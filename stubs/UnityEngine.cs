@@ -109,7 +109,7 @@ namespace UnityScript.Lang
 	{
 		public static object Invoke(object target, string name, object[] args, Type scriptBaseType)
 		{
-			return (target.GetType().GetMethod(name) ?? throw new MissingMethodException(target.GetType().Name, name)).Invoke(target, args);
+			return target.GetType().GetMethod(name).Invoke(target, args);
 		}
 	}
 }
